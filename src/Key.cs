@@ -3,7 +3,7 @@ using UnityEngine.UI;
 
 public class Key : MonoBehaviour
 {
-    Text text;
+    public Text text;
     public GameObject key;
     private void OnTriggerStay(Collider other)
     {

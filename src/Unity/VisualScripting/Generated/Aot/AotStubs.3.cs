@@ -17,7 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// code stripper from removing them.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The method name carries the component type, but every signature below uses
