@@ -4,6 +4,7 @@
 // SendMessage, Time.deltaTime, Input.SetKeysDown, Animator.GetBool, Transform.eulerAngles).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 
 namespace UnityEngine
@@ -21,7 +22,7 @@ namespace UnityEngine
 
         public static bool operator ==(Object x, Object y)
         {
-            return IsNull(x) || IsNull(y) ? IsNull(x) && IsNull(y) : ReferenceEquals(x, y);
+            return IsNull(x) ? IsNull(y) : ReferenceEquals(x, y);
         }
 
         public static bool operator !=(Object x, Object y)
@@ -72,25 +73,16 @@ namespace UnityEngine
 
         public T GetComponent<T>() where T : Component
         {
-            foreach (Component component in components)
-            {
-                if (component is T found)
-                {
-                    return found;
-                }
-            }
-            return null;
+            return components.OfType<T>().FirstOrDefault();
         }
 
         // Calls the method on each MonoBehaviour of this object, private ones included.
         public void SendMessage(string methodName, object value = null)
         {
-            foreach (Component component in components)
+            foreach (MonoBehaviour behaviour in components.OfType<MonoBehaviour>())
             {
-                MethodInfo method = component is MonoBehaviour
-                    ? component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)
-                    : null;
-                method?.Invoke(component, method.GetParameters().Length == 0 ? null : new[] { value });
+                MethodInfo method = behaviour.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                method?.Invoke(behaviour, method.GetParameters().Length == 0 ? null : new[] { value });
             }
         }
     }
