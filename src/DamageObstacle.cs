@@ -17,7 +17,6 @@ public class DamageObstacle : MonoBehaviour
         {
             speed = -Mathf.Abs(speed);
         }
-        Vector3 pos = new Vector3(0, 0, 1);
-        this.transform.position += pos * Time.deltaTime * speed;
+        this.transform.position += Vector3.forward * Time.deltaTime * speed;
     }
 }

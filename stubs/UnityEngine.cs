@@ -126,6 +126,8 @@ namespace UnityEngine
             this.z = z;
         }
 
+        public static Vector3 forward => new Vector3(0, 0, 1);
+
         public static Vector3 operator *(Vector3 a, float d)
         {
             return new Vector3(a.x * d, a.y * d, a.z * d);
